@@ -1,0 +1,18 @@
+using Dorvalio.Ui.Core;
+
+namespace Dorvalio.FeAdmin.FaqManagement
+{
+    /// <summary>
+    /// Navigation group for FAQ management; pages join it by returning FaqMngGroupName as their
+    /// GroupCode.
+    /// </summary>
+    public class FaqMngGroupFrontendSetting : BaseGroupFrontendSetting
+    {
+        public const string FaqMngGroupName = "faq-management";
+
+        /// <summary>
+        /// <see cref="BaseFrontendSetting.GroupCode"/>
+        /// </summary>
+        public override string Code => FaqMngGroupName;
+    }
+}
