@@ -1,4 +1,4 @@
-// Example host: does the admin host's part for the module, loading its settings and serving its menu.
+// Example host: does the admin host's part for the module, loading its settings, serving its menu and each page through its view.
 using Dorvalio.FeAdmin.FaqManagement;
 using Dorvalio.Ui.Core;
 using Microsoft.AspNetCore.Mvc;
@@ -21,5 +21,9 @@ namespace FaqMngHost
         [HttpGet("/")]
         public string Menu() => string.Join("\n", Create<BaseGroupFrontendSetting>().Select(g => g.Code + ":"
             + string.Concat(Pages.Where(p => p.GroupCode == g.Code).Select(p => $" {p.Code} /{p.UrlPath}"))));
+
+        [HttpGet("/{**path}")]
+        public IActionResult Page(string path) =>
+            Pages.Find(p => p.UrlPath == path) is { } page ? View(page.MvcCshtmlPath, page) : NotFound();
     }
 }
