@@ -11,7 +11,7 @@ namespace Dorvalio.FeAdmin.FaqManagement
         public const string FaqMngGroupName = "faq-management";
 
         /// <summary>
-        /// <see cref="BaseFrontendSetting.GroupCode"/>
+        /// <see cref="BaseGroupFrontendSetting.Code"/>
         /// </summary>
         public override string Code => FaqMngGroupName;
     }
